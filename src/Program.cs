@@ -9,7 +9,7 @@ namespace Test
             try
             {
 
-                Assembly TestLib = Assembly.LoadFrom(@"C:\SymeLin\SymeLin\Request\bin\Bussiness.dll");
+                Assembly TestLib = Assembly.LoadFrom(args.Length > 0 ? args[0] : @"C:\SymeLin\SymeLin\Request\bin\Bussiness.dll");
                 Type TestClass = TestLib.GetType("Bussiness.Interface.SRInterface");
                 object Instance;
                 Instance = Activator.CreateInstance(TestClass);
