@@ -11,8 +11,7 @@ namespace Test
 
                 Assembly TestLib = Assembly.LoadFrom(args.Length > 0 ? args[0] : @"C:\SymeLin\SymeLin\Request\bin\Bussiness.dll");
                 Type TestClass = TestLib.GetType("Bussiness.Interface.SRInterface");
-                object Instance;
-                Instance = Activator.CreateInstance(TestClass);
+                object Instance = Activator.CreateInstance(TestClass);
 
                 object[] ps = { "8103171e1ff80cac3a4fa714b8eb6ea5|sampleuser|1000|0|.00|9832bdd323b4ab9b0185a279a04", 1, "" };
                 // GetMethod by name alone throws if the method is overloaded; any failure ends in
